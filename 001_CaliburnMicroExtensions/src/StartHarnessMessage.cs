@@ -1,6 +1,5 @@
 using System.ComponentModel.Composition;
 using FensaFen.EntityModel;
-using FensaFen.Core;
 using FensaFen.Application.Framework.Core.Persistence;
 
 namespace Caliburn.Micro.Extensions {
