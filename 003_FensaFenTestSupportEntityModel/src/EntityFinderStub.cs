@@ -11,8 +11,8 @@ namespace FensaFen.TestSupport.EntityModel {
   internal class EntityFinderStub : IEntityFinder {
     IEntityQuery m_Query;
     QueryStrategy m_QueryStrategy;
-    IEntityQuery m_ServerQueryClone;
-    IEntityQuerySurrogate m_ServerSurrogate;
+    IEntityQuery m_ServerQuery;
+    IEntityQuerySurrogate m_ServerQuerySurrogate;
     Boolean          m_IsExecuteQuery;
     Boolean          m_IsAsync;
     Boolean          m_Cancelled;
@@ -42,13 +42,13 @@ namespace FensaFen.TestSupport.EntityModel {
     }
 
     public IEntityQuery ServerQuery {
-      get { return m_ServerQueryClone; }
-      set { m_ServerQueryClone = value; }
+      get { return m_ServerQuery; }
+      set { m_ServerQuery = value; }
     }
 
     public IEntityQuerySurrogate ServerQuerySurrogate {
-      get { return m_ServerSurrogate; }
-      set { m_ServerSurrogate = value; }
+      get { return m_ServerQuerySurrogate; }
+      set { m_ServerQuerySurrogate = value; }
     }
 
     public Boolean IsExecuteQuery {
